@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using UnityEngine;
 using Xunit;
 
@@ -6,7 +7,8 @@ using Xunit;
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 /// <summary>
-/// Each test starts as a new install: PlayerPrefs empty and time running.
+/// Each test starts as a new install: PlayerPrefs empty, time running, the host's scenes
+/// registered.
 /// </summary>
 public abstract class GameTest
 {
@@ -14,6 +16,7 @@ public abstract class GameTest
 	{
 		PlayerPrefs.DeleteAll();
 		Time.timeScale = 1;
+		Scenes.Register();
 	}
 
 	protected static void Load(string level)
@@ -28,5 +31,20 @@ public abstract class GameTest
 		{
 			Engine.Frame();
 		}
+	}
+
+	/// <summary>
+	/// One frame with a click at the centre of the last frame's first button of that skin.
+	/// </summary>
+	protected static void Click(string skin)
+	{
+		Rect rect = Engine.controls.First(control => control.kind == "Button" && control.skin == skin).rect;
+		Engine.click = new Vector2(rect.x + rect.width / 2, rect.y + rect.height / 2);
+		Engine.Frame();
+	}
+
+	protected static bool Shows(string text)
+	{
+		return Engine.controls.Any(control => control.text.Contains(text));
 	}
 }

@@ -6,9 +6,6 @@ public class LoadinTest : GameTest
 	[Fact]
 	public void FirstRunSeedsTheBestScoreAndOpensTheMenuAfterFourSeconds()
 	{
-		Engine.levels["Loadin"] = () => Engine.objects.Add(new GameObject("Loadin"));
-		Engine.levels["Loadin"] += () => Engine.objects[0].AddComponent<Loadin>();
-		Engine.levels["MenuInicio"] = () => { };
 		Load("Loadin");
 		Assert.Equal(600, PlayerPrefs.GetInt("score"));
 		Run(3.8f);
