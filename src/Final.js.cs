@@ -83,6 +83,7 @@ public class Final : MonoBehaviour
 			if (GUI.Button(new Rect((float)Screen.width - altura * 4f, (float)Screen.height - altura - altura / 2f, altura + altura / 2f, altura), " "))
 			{
 				Time.timeScale = 1f;
+				FacebookSNS.Instance().PostScreenShot();
 			}
 			GUI.skin = exit;
 			if (GUI.Button(new Rect(0f + altura / 2f, (float)Screen.height - altura - altura, altura, altura), " "))

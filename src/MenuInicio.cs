@@ -255,8 +255,10 @@ public class MenuInicio : MonoBehaviour {
 				}
 			//#############MUSICA
 			if(!audio.isPlaying && somsaber==1){
+				audio.Play();
 			}
 			if(audio.isPlaying && somsaber==2){
+				audio.Stop();
 			}
 
 	}

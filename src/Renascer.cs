@@ -248,8 +248,6 @@ public class Renascer : MonoBehaviour {
 				tempo = 0;
 			}
 		}
-		// This branch reads veriobje4, which nothing in this class assigns, so only the checks on
-		// veriobje2 depend on this roll.
 		if (!(tempo3 <= 1.3f)) {
 			// Rolls 1..3.
 			veriobje2 = Random.Range(1, 4);
@@ -258,7 +256,7 @@ public class Renascer : MonoBehaviour {
 				GameObject.Instantiate(azul, posicaoInimigo, azul.transform.rotation);
 				tempo3 = 0;
 			}
-			if ((veriobje4 == 2)) {
+			if ((veriobje2 == 2)) {
 				posicaoInimigo.x = Random.Range(-29, 38);
 				GameObject.Instantiate(azul, posicaoInimigo, azul.transform.rotation);
 				// Resetting to 0.8 against a 1.3 threshold brings the next spawn in this lane
@@ -280,12 +278,12 @@ public class Renascer : MonoBehaviour {
 				// next check.
 				tempo4 = 0.3f;
 			}
-			if ((veriobje4 == 2)) {
+			if ((veriobje3 == 2)) {
 				posicaoInimigo.x = Random.Range(39, 110);
 				GameObject.Instantiate(azul, posicaoInimigo, azul.transform.rotation);
 				tempo4 = 0.3f;
 			}
-			if ((veriobje4 == 3)) {
+			if ((veriobje3 == 3)) {
 				posicaoInimigo.x = Random.Range(39, 110);
 				GameObject.Instantiate(azul, posicaoInimigo, azul.transform.rotation);
 				tempo4 = 0;
@@ -484,9 +482,7 @@ public class Renascer : MonoBehaviour {
 					GameObject.Instantiate(laranja, posicaoInimigo, laranja.transform.rotation);
 					tempo3 = -0.4f;
 				}
-				// This check repeats the condition above, so a roll of 3 ends with tempo3 at -1,
-				// not -0.4.
-				if ((veriobje2 == 3)) {
+				if ((veriobje2 == 4)) {
 					tempo3 = -1;
 				}
 			}
@@ -668,9 +664,7 @@ public class Renascer : MonoBehaviour {
 				tempo3 = 0;
 			}
 			if ((veriobje2 == 2)) {
-				posicaoInimigo.x = Random.Range(-29, 38);
-				// This branch spawns at the sky point with the x it already had, because the x
-				// just set is on the ground point.
+				posicaoceu.x = Random.Range(-29, 38);
 				GameObject.Instantiate(verdeEscuro, posicaoceu, verdeEscuro.transform.rotation);
 				tempo3 = 0.7f;
 			}
@@ -797,9 +791,7 @@ public class Renascer : MonoBehaviour {
 				GameObject.Instantiate(verdeClaro, posicaoInimigo, verdeClaro.transform.rotation);
 				tempo4 = 0;
 			}
-			// This check repeats roll 4. Roll 5 of 1..5 matches nothing, so it leaves tempo4 above
-			// the threshold and the roll happens again next frame.
-			if ((veriobje3 == 4)) {
+			if ((veriobje3 == 5)) {
 				tempo4 = 0;
 			}
 		}
@@ -843,9 +835,7 @@ public class Renascer : MonoBehaviour {
 					tempo3 = 0;
 				}
 				if ((veriobje2 == 3)) {
-					posicaoceu.x = Random.Range(-29, 38);
-					// This branch sets the sky x but spawns at the ground point, which keeps its
-					// previous x.
+					posicaoInimigo.x = Random.Range(-29, 38);
 					GameObject.Instantiate(verdeClaro, posicaoInimigo, verdeClaro.transform.rotation);
 					tempo3 = -0.4f;
 				}
@@ -1063,9 +1053,7 @@ public class Renascer : MonoBehaviour {
 					tempo3 = 0;
 				}
 				if ((veriobje2 == 4)) {
-					// A roll of 4 changes tempo4, not tempo3. The middle-left lane's timer stays
-					// above its threshold, so it rolls again next frame.
-					tempo4 = -1;
+					tempo3 = -1;
 				}
 			}
 			if (!(tempo4 <= 1)) {

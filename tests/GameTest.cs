@@ -47,4 +47,9 @@ public abstract class GameTest
 	{
 		return Engine.controls.Any(control => control.text.Contains(text));
 	}
+
+	protected static T Find<T>()
+	{
+		return Engine.objects.SelectMany(o => o.components).OfType<T>().First();
+	}
 }
