@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using UnityEngine;
 using Xunit;
@@ -51,5 +52,90 @@ public abstract class GameTest
 	protected static T Find<T>()
 	{
 		return Engine.objects.SelectMany(o => o.components).OfType<T>().First();
+	}
+
+	protected static GameObject Hero()
+	{
+		return Engine.objects.First(o => o.tag == "Heroi");
+	}
+
+	/// <summary>
+	/// Runs frames until the condition holds, for at most that many seconds.
+	/// </summary>
+	protected static void RunUntil(Func<bool> condition, float seconds)
+	{
+		for (int i = 0; i < seconds / Engine.frameTime && !condition(); i++)
+		{
+			Engine.Frame();
+		}
+		Assert.True(condition());
+	}
+
+	/// <summary>
+	/// Key pressed, and held for that many seconds.
+	/// </summary>
+	protected static void Hold(string key, float seconds)
+	{
+		Input.pressed.Add(key);
+		Input.held.Add(key);
+		Run(seconds);
+		Input.held.Remove(key);
+	}
+
+	protected static void Touch(TouchPhase phase, float x, float y, float dx = 0, float dy = 0)
+	{
+		Input.touches.Add(new Touch { phase = phase, position = new Vector2(x, y), deltaPosition = new Vector2(dx, dy) });
+		Engine.Frame();
+	}
+
+	/// <summary>
+	/// What the game and the stand-ins print while the action runs.
+	/// </summary>
+	protected static string Output(Action action)
+	{
+		TextWriter console = Console.Out;
+		StringWriter output = new StringWriter();
+		Console.SetOut(output);
+		try
+		{
+			action();
+		}
+		finally
+		{
+			Console.SetOut(console);
+		}
+		return output.ToString();
+	}
+
+	/// <summary>
+	/// A start up to the menu; on a first start the loading screen has seeded the best score and
+	/// the menu has stored one life, signed in and shows the introduction's first box.
+	/// </summary>
+	protected static void StartGame()
+	{
+		Load("Loadin");
+		RunUntil(() => Application.loadedLevelName == "MenuInicio", 5);
+	}
+
+	/// <summary>
+	/// A first start, and the introduction's four boxes clicked through to the main menu.
+	/// </summary>
+	protected static void MainMenu()
+	{
+		StartGame();
+		for (int box = 0; box < 4; box++)
+		{
+			Click("indicacoes");
+		}
+	}
+
+	/// <summary>
+	/// A run at that level, standing still until the game is lost.
+	/// </summary>
+	protected static void Lose(int level)
+	{
+		MenuInicio.nivelatual = level;
+		Load("Survival");
+		RunUntil(() => Application.loadedLevelName == "MenuFinal", 600);
 	}
 }
