@@ -457,19 +457,7 @@ namespace UnityEngine
 
 	public static class Random
 	{
-		static int current = Environment.TickCount;
-
-		static System.Random generator = new System.Random(current);
-
-		public static int seed
-		{
-			get { return current; }
-			set
-			{
-				current = value;
-				generator = new System.Random(value);
-			}
-		}
+		static readonly System.Random generator = new System.Random();
 
 		/// <summary>
 		/// The upper bound is excluded.
