@@ -634,13 +634,16 @@ namespace UnityEngine
 		static void Collide()
 		{
 			List<GameObject> solid = objects.Where(o => o.components.OfType<BoxCollider>().Any()).ToList();
+			List<Vector3> half = solid.ConvertAll(HalfSize);
 			HashSet<(GameObject, GameObject)> now = new HashSet<(GameObject, GameObject)>();
 			List<(GameObject, GameObject)> entered = new List<(GameObject, GameObject)>();
 			for (int i = 0; i < solid.Count; i++)
 			{
 				for (int j = i + 1; j < solid.Count; j++)
 				{
-					if (Overlap(solid[i], solid[j]))
+					Vector3 p = solid[i].transform.position;
+					Vector3 q = solid[j].transform.position;
+					if (Math.Abs(p.x - q.x) < half[i].x + half[j].x && Math.Abs(p.y - q.y) < half[i].y + half[j].y && Math.Abs(p.z - q.z) < half[i].z + half[j].z)
 					{
 						now.Add((solid[i], solid[j]));
 						if (!touching.Contains((solid[i], solid[j])))
@@ -662,15 +665,6 @@ namespace UnityEngine
 					Send(script, "OnCollisionEnter", new Collision { gameObject = a });
 				}
 			}
-		}
-
-		static bool Overlap(GameObject a, GameObject b)
-		{
-			Vector3 halfA = HalfSize(a);
-			Vector3 halfB = HalfSize(b);
-			Vector3 p = a.transform.position;
-			Vector3 q = b.transform.position;
-			return Math.Abs(p.x - q.x) < halfA.x + halfB.x && Math.Abs(p.y - q.y) < halfA.y + halfB.y && Math.Abs(p.z - q.z) < halfA.z + halfB.z;
 		}
 
 		static Vector3 HalfSize(GameObject o)
