@@ -123,6 +123,11 @@ public abstract class GameTest
 	protected static void MainMenu()
 	{
 		StartGame();
+		ClickThroughIntroduction();
+	}
+
+	protected static void ClickThroughIntroduction()
+	{
 		for (int box = 0; box < 4; box++)
 		{
 			Click("indicacoes");

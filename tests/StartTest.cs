@@ -10,10 +10,7 @@ public class StartTest : GameTest
 	{
 		StartGame();
 		Assert.True(Shows("Thank you for installing"));
-		for (int box = 0; box < 4; box++)
-		{
-			Click("indicacoes");
-		}
+		ClickThroughIntroduction();
 		Run(0.1f);
 		Assert.Equal(mainMenu, Engine.controls.ConvertAll(control => control.skin));
 
