@@ -21,6 +21,10 @@ public class Misterio : MonoBehaviour
 	{
 		vfrente = 450f * Time.deltaTime;
 		base.transform.Translate(0f, vfrente, 0f);
+		if (!(base.transform.position.z >= -120f))
+		{
+			UnityEngine.Object.Destroy(base.gameObject);
+		}
 	}
 
 	public override void OnCollisionEnter(Collision collision)
