@@ -42,32 +42,24 @@ public class Preto : UnityEngine.MonoBehaviour
 					if (posicao == 1){
 						// Vector3 is a struct, so the position is copied, its x edited, and the
 						// copy written back.
-						var _temp0 = transform.position;
-						float _temp1 = transform.position.x + 30;
-						float _temp2;
-						_temp0.x = _temp2 = _temp1 as float? ?? 0f;
-						transform.position = _temp0 as UnityEngine.Vector3? ?? new UnityEngine.Vector3();
+						var novaPosicao = transform.position;
+						novaPosicao.x = transform.position.x + 30;
+						transform.position = novaPosicao;
 					}
 					if (posicao == 2){
-						var _temp3 = transform.position;
-						float _temp4 = transform.position.x + 15;
-						float _temp5;
-						_temp3.x = _temp5 = _temp4 as float? ?? 0f;
-						transform.position = _temp3 as UnityEngine.Vector3? ?? new UnityEngine.Vector3();
+						var novaPosicao = transform.position;
+						novaPosicao.x = transform.position.x + 15;
+						transform.position = novaPosicao;
 					}
 					if (posicao == 3){
-						var _temp6 = transform.position;
-						float _temp7 = transform.position.x + -57;
-						float _temp8;
-						_temp6.x = _temp8 = _temp7 as float? ?? 0f;
-						transform.position = _temp6 as UnityEngine.Vector3? ?? new UnityEngine.Vector3();
+						var novaPosicao = transform.position;
+						novaPosicao.x = transform.position.x + -57;
+						transform.position = novaPosicao;
 					}
 					if (posicao == 4){
-						var _temp9 = transform.position;
-						float _temp10 = transform.position.x + -30;
-						float _temp11;
-						_temp9.x = _temp11 = _temp10 as float? ?? 0f;
-						transform.position = _temp9 as UnityEngine.Vector3? ?? new UnityEngine.Vector3();
+						var novaPosicao = transform.position;
+						novaPosicao.x = transform.position.x + -30;
+						transform.position = novaPosicao;
 					}
 					// Setting the stage here stops the two blocks below from jumping again in this
 					// frame.
@@ -82,18 +74,14 @@ public class Preto : UnityEngine.MonoBehaviour
 			{
 				posicao = UnityEngine.Random.Range(1,3);
 				if (posicao == 1){
-					var _temp12 = transform.position;
-					float _temp13 = transform.position.x + 30;
-					float _temp14;
-					_temp12.x = _temp14 = _temp13 as float? ?? 0f;
-					transform.position = _temp12 as UnityEngine.Vector3? ?? new UnityEngine.Vector3();
+					var novaPosicao = transform.position;
+					novaPosicao.x = transform.position.x + 30;
+					transform.position = novaPosicao;
 				}
 				if (posicao == 2){
-					var _temp15 = transform.position;
-					float _temp16 = transform.position.x + 60;
-					float _temp17;
-					_temp15.x = _temp17 = _temp16 as float? ?? 0f;
-					transform.position = _temp15 as UnityEngine.Vector3? ?? new UnityEngine.Vector3();
+					var novaPosicao = transform.position;
+					novaPosicao.x = transform.position.x + 60;
+					transform.position = novaPosicao;
 				}
 				
 				impedir = 1;
@@ -105,18 +93,14 @@ public class Preto : UnityEngine.MonoBehaviour
 			{
 				posicao = UnityEngine.Random.Range(1,3);
 				if (posicao == 2){
-					var _temp18 = transform.position;
-					float _temp19 = transform.position.x + -30;
-					float _temp20;
-					_temp18.x = _temp20 = _temp19 as float? ?? 0f;
-					transform.position = _temp18 as UnityEngine.Vector3? ?? new UnityEngine.Vector3();
+					var novaPosicao = transform.position;
+					novaPosicao.x = transform.position.x + -30;
+					transform.position = novaPosicao;
 				}
 				if (posicao == 1){
-					var _temp21 = transform.position;
-					float _temp22 = transform.position.x + -60;
-					float _temp23;
-					_temp21.x = _temp23 = _temp22 as float? ?? 0f;
-					transform.position = _temp21 as UnityEngine.Vector3? ?? new UnityEngine.Vector3();
+					var novaPosicao = transform.position;
+					novaPosicao.x = transform.position.x + -60;
+					transform.position = novaPosicao;
 				}
 				
 				impedir = 1;
@@ -132,32 +116,24 @@ public class Preto : UnityEngine.MonoBehaviour
 				{
 					posicao = UnityEngine.Random.Range(1,5);
 					if (posicao == 1){
-						var _temp24 = transform.position;
-						float _temp25 = transform.position.x + 41;
-						float _temp26;
-						_temp24.x = _temp26 = _temp25 as float? ?? 0f;
-						transform.position = _temp24 as UnityEngine.Vector3? ?? new UnityEngine.Vector3();
+						var novaPosicao = transform.position;
+						novaPosicao.x = transform.position.x + 41;
+						transform.position = novaPosicao;
 					}
 					if (posicao == 2){
-						var _temp27 = transform.position;
-						float _temp28 = transform.position.x + 17;
-						float _temp29;
-						_temp27.x = _temp29 = _temp28 as float? ?? 0f;
-						transform.position = _temp27 as UnityEngine.Vector3? ?? new UnityEngine.Vector3();
+						var novaPosicao = transform.position;
+						novaPosicao.x = transform.position.x + 17;
+						transform.position = novaPosicao;
 					}
 					if (posicao == 3){
-						var _temp30 = transform.position;
-						float _temp31 = transform.position.x + -47;
-						float _temp32;
-						_temp30.x = _temp32 = _temp31 as float? ?? 0f;
-						transform.position = _temp30 as UnityEngine.Vector3? ?? new UnityEngine.Vector3();
+						var novaPosicao = transform.position;
+						novaPosicao.x = transform.position.x + -47;
+						transform.position = novaPosicao;
 					}
 					if (posicao == 4){
-						var _temp33 = transform.position;
-						float _temp34 = transform.position.x + -12;
-						float _temp35;
-						_temp33.x = _temp35 = _temp34 as float? ?? 0f;
-						transform.position = _temp33 as UnityEngine.Vector3? ?? new UnityEngine.Vector3();
+						var novaPosicao = transform.position;
+						novaPosicao.x = transform.position.x + -12;
+						transform.position = novaPosicao;
 					}
 					impedir = 2;
 				}
@@ -169,18 +145,14 @@ public class Preto : UnityEngine.MonoBehaviour
 			{
 				posicao = UnityEngine.Random.Range(1,3);
 				if (posicao == 1){
-					var _temp36 = transform.position;
-					float _temp37 = transform.position.x + 25;
-					float _temp38;
-					_temp36.x = _temp38 = _temp37 as float? ?? 0f;
-					transform.position = _temp36 as UnityEngine.Vector3? ?? new UnityEngine.Vector3();
+					var novaPosicao = transform.position;
+					novaPosicao.x = transform.position.x + 25;
+					transform.position = novaPosicao;
 				}
 				if (posicao == 2){
-					var _temp39 = transform.position;
-					float _temp40 = transform.position.x + 50;
-					float _temp41;
-					_temp39.x = _temp41 = _temp40 as float? ?? 0f;
-					transform.position = _temp39 as UnityEngine.Vector3? ?? new UnityEngine.Vector3();
+					var novaPosicao = transform.position;
+					novaPosicao.x = transform.position.x + 50;
+					transform.position = novaPosicao;
 				}
 				
 				impedir = 2;
@@ -191,18 +163,14 @@ public class Preto : UnityEngine.MonoBehaviour
 			{
 				posicao = UnityEngine.Random.Range(1,3);
 				if (posicao == 1){
-					var _temp42 = transform.position;
-					float _temp43 = transform.position.x + -25;
-					float _temp44;
-					_temp42.x = _temp44 = _temp43 as float? ?? 0f;
-					transform.position = _temp42 as UnityEngine.Vector3? ?? new UnityEngine.Vector3();
+					var novaPosicao = transform.position;
+					novaPosicao.x = transform.position.x + -25;
+					transform.position = novaPosicao;
 				}
 				if (posicao == 2){
-					var _temp45 = transform.position;
-					float _temp46 = transform.position.x + -52;
-					float _temp47;
-					_temp45.x = _temp47 = _temp46 as float? ?? 0f;
-					transform.position = _temp45 as UnityEngine.Vector3? ?? new UnityEngine.Vector3();
+					var novaPosicao = transform.position;
+					novaPosicao.x = transform.position.x + -52;
+					transform.position = novaPosicao;
 				}
 				
 				impedir = 2;

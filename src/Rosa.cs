@@ -26,22 +26,18 @@ public class Rosa : UnityEngine.MonoBehaviour
         // After 2 s the speed rises from 170 to 280 units per second. The y scale also jumps at
         // that point, from 126 (40+2*43) to 140 (40+2*50).
         if (tempo > 2){
-		var _temp48 = 40 + tempo*50;
-		UnityEngine.Vector3 _temp49 = transform.localScale;
-		float _temp50;
-		_temp49.y = _temp50 = _temp48 as float? ?? 0f;
-		transform.localScale = _temp49 as UnityEngine.Vector3? ?? new UnityEngine.Vector3();
+		UnityEngine.Vector3 novaEscala = transform.localScale;
+		novaEscala.y = 40 + tempo*50;
+		transform.localScale = novaEscala;
 		vfrente = 280 * UnityEngine.Time.deltaTime;
 		}
 		
 		// At exactly tempo 2 neither branch runs, so the scale stays put and vfrente keeps last
 		// frame's value.
 		if (tempo < 2){
-		var _temp51 = 40 + tempo*43;
-		UnityEngine.Vector3 _temp52 = transform.localScale;
-		float _temp53;
-		_temp52.y = _temp53 = _temp51 as float? ?? 0f;
-		transform.localScale = _temp52 as UnityEngine.Vector3? ?? new UnityEngine.Vector3();
+		UnityEngine.Vector3 novaEscala = transform.localScale;
+		novaEscala.y = 40 + tempo*43;
+		transform.localScale = novaEscala;
 		vfrente = 170 * UnityEngine.Time.deltaTime;
 		}
 		
