@@ -71,10 +71,6 @@ public class Corpo : MonoBehaviour
 
 	public GUISkin vidas;
 
-	static Corpo()
-	{
-	}
-
 	public override void Start()
 	{
 		MenuInicio.vidas = PlayerPrefs.GetInt("vidas");
@@ -94,10 +90,9 @@ public class Corpo : MonoBehaviour
 		// square buttons. A 1080 px screen gives 216.
 		altura = Screen.height / 5;
 		largura = Screen.width / 5;
-		int alturaInicial = -2;
 		Vector3 position = base.transform.position;
-		float novoY = (position.y = alturaInicial);
-		Vector3 novaPosicao = (base.transform.position = position);
+		position.y = -2f;
+		base.transform.position = position;
 		posicaoForce.y = -26f;
 		posicaoForce.z = -47.6f;
 		posicaoMagic.y = 11f;
@@ -109,17 +104,15 @@ public class Corpo : MonoBehaviour
 	{
 		if (!(base.transform.position.x <= 109f))
 		{
-			int limite = 109;
 			Vector3 position = base.transform.position;
-			float novoX = (position.x = limite);
-			Vector3 novaPosicao = (base.transform.position = position);
+			position.x = 109f;
+			base.transform.position = position;
 		}
 		if (!(base.transform.position.x >= -109f))
 		{
-			int limite = -109;
 			Vector3 position = base.transform.position;
-			float novoX = (position.x = limite);
-			Vector3 novaPosicao = (base.transform.position = position);
+			position.x = -109f;
+			base.transform.position = position;
 		}
 		// The timer counts down only while positive. Once it is at or below zero, the reset runs
 		// every frame.
@@ -137,33 +130,27 @@ public class Corpo : MonoBehaviour
 		// back as soon as the effect ends.
 		if (misterio == 2f)
 		{
-			float tamanhoX = 2.1f;
 			Vector3 escalaX = base.transform.localScale;
-			float novoTamanhoX = (escalaX.x = tamanhoX);
-			Vector3 novaEscalaX = (base.transform.localScale = escalaX);
-			float tamanhoY = 2.1f;
+			escalaX.x = 2.1f;
+			base.transform.localScale = escalaX;
 			Vector3 escalaY = base.transform.localScale;
-			float novoTamanhoY = (escalaY.y = tamanhoY);
-			Vector3 novaEscalaY = (base.transform.localScale = escalaY);
-			float tamanhoZ = 2.1f;
+			escalaY.y = 2.1f;
+			base.transform.localScale = escalaY;
 			Vector3 escalaZ = base.transform.localScale;
-			float novoTamanhoZ = (escalaZ.z = tamanhoZ);
-			Vector3 novaEscalaZ = (base.transform.localScale = escalaZ);
+			escalaZ.z = 2.1f;
+			base.transform.localScale = escalaZ;
 		}
 		else
 		{
-			float tamanhoX = 1.55f;
 			Vector3 escalaX = base.transform.localScale;
-			float novoTamanhoX = (escalaX.x = tamanhoX);
-			Vector3 novaEscalaX = (base.transform.localScale = escalaX);
-			float tamanhoY = 1.55f;
+			escalaX.x = 1.55f;
+			base.transform.localScale = escalaX;
 			Vector3 escalaY = base.transform.localScale;
-			float novoTamanhoY = (escalaY.y = tamanhoY);
-			Vector3 novaEscalaY = (base.transform.localScale = escalaY);
-			float tamanhoZ = 1.55f;
+			escalaY.y = 1.55f;
+			base.transform.localScale = escalaY;
 			Vector3 escalaZ = base.transform.localScale;
-			float novoTamanhoZ = (escalaZ.z = tamanhoZ);
-			Vector3 novaEscalaZ = (base.transform.localScale = escalaZ);
+			escalaZ.z = 1.55f;
+			base.transform.localScale = escalaZ;
 		}
 		// Effect 4 slows movement: the touch factor drops from 30 to 8 and key speed from 100 to
 		// 40 units per second.
@@ -200,10 +187,9 @@ public class Corpo : MonoBehaviour
 		}
 		if (!(base.transform.position.z >= -93f))
 		{
-			int limite = -93;
 			Vector3 position = base.transform.position;
-			float novoZ = (position.z = limite);
-			Vector3 novaPosicao = (base.transform.position = position);
+			position.z = -93f;
+			base.transform.position = position;
 		}
 		if (misterio != 3f)
 		{
@@ -279,10 +265,9 @@ public class Corpo : MonoBehaviour
 
 	public override void OnGUI()
 	{
-		bool ativo = true;
 		// The HUD and its buttons are drawn only while lives remain and Pause.controlePause is
 		// true.
-		if (MenuInicio.vidas <= 0 || !(Pause.controlePause == ativo))
+		if (MenuInicio.vidas <= 0 || !Pause.controlePause)
 		{
 			return;
 		}
@@ -331,14 +316,14 @@ public class Corpo : MonoBehaviour
 		GUI.skin = vidas;
 		// Life icons: one always, a second above 1 life, a third above 2, so the display caps at
 		// 3. Each icon is altura/1.5 wide, e.g. 144 px when altura is 216.
-		GUI.Button(new Rect((float)Screen.width - altura / 1.5f, (float)Screen.height - altura / 1.5f, altura / 1.5f, altura / 1.5f), " ");
+		GUI.Button(new Rect(Screen.width - altura / 1.5f, Screen.height - altura / 1.5f, altura / 1.5f, altura / 1.5f), " ");
 		if (MenuInicio.vidas > 1)
 		{
-			GUI.Button(new Rect((float)Screen.width - altura / 1.5f * 2f, (float)Screen.height - altura / 1.5f, altura / 1.5f, altura / 1.5f), " ");
+			GUI.Button(new Rect(Screen.width - altura / 1.5f * 2f, Screen.height - altura / 1.5f, altura / 1.5f, altura / 1.5f), " ");
 		}
 		if (MenuInicio.vidas > 2)
 		{
-			GUI.Button(new Rect((float)Screen.width - altura / 1.5f * 3f, (float)Screen.height - altura / 1.5f, altura / 1.5f, altura / 1.5f), " ");
+			GUI.Button(new Rect(Screen.width - altura / 1.5f * 3f, Screen.height - altura / 1.5f, altura / 1.5f, altura / 1.5f), " ");
 		}
 	}
 

@@ -68,7 +68,7 @@ public class Final : MonoBehaviour
 			GUI.skin.box.fontSize = Screen.width / 18;
 			GUI.Box(new Rect(Screen.width / 2 - largura * 1.5f, Screen.height / 2 - altura * 2f, largura * 3f, altura * 3f), "YOU WIN! \n Congratulations!");
 			GUI.skin = play;
-			if (GUI.Button(new Rect(altura * 2.5f, (float)Screen.height - altura - altura / 2f, altura + altura / 2f, altura), " "))
+			if (GUI.Button(new Rect(altura * 2.5f, Screen.height - altura - altura / 2f, altura + altura / 2f, altura), " "))
 			{
 				// The free version always replays from level 1.
 				if (MenuInicio.FullGame == 0)
@@ -80,13 +80,13 @@ public class Final : MonoBehaviour
 				Application.LoadLevel("Survival");
 			}
 			GUI.skin = share;
-			if (GUI.Button(new Rect((float)Screen.width - altura * 4f, (float)Screen.height - altura - altura / 2f, altura + altura / 2f, altura), " "))
+			if (GUI.Button(new Rect(Screen.width - altura * 4f, Screen.height - altura - altura / 2f, altura + altura / 2f, altura), " "))
 			{
 				Time.timeScale = 1f;
 				FacebookSNS.Instance().PostScreenShot();
 			}
 			GUI.skin = exit;
-			if (GUI.Button(new Rect(0f + altura / 2f, (float)Screen.height - altura - altura, altura, altura), " "))
+			if (GUI.Button(new Rect(0f + altura / 2f, Screen.height - altura - altura, altura, altura), " "))
 			{
 				Time.timeScale = 1f;
 				Application.LoadLevel("MenuInicio");

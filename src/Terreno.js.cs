@@ -61,10 +61,9 @@ public class BruteForce : MonoBehaviour
 			}
 			else
 			{
-				int alturaMaxima = 9;
 				Vector3 position = base.transform.position;
-				float novoY = (position.y = alturaMaxima);
-				Vector3 novaPosicao = (base.transform.position = position);
+				position.y = 9f;
+				base.transform.position = position;
 			}
 		}
 		else if (!(base.transform.position.y <= -27f))
