@@ -133,8 +133,6 @@ public class MenuInicio : MonoBehaviour {
 	
 	// Update is called once per frame
 	public void  Update (){
-		// eb and sun are always true, so comparisons against them are plain truth tests.
-		bool eb=true;
 			tempo+=1*Time.deltaTime;
 			
 			if(loading==1){
@@ -172,7 +170,7 @@ public class MenuInicio : MonoBehaviour {
 							touch=true;
 						}
 					}
-					if(Input.GetTouch(0).phase==TouchPhase.Ended && touch==eb) touch=false;
+					if(Input.GetTouch(0).phase==TouchPhase.Ended && touch) touch=false;
 				}
 			}
 			// Level 1 snaps straight to its position; the other levels slide along local x until
@@ -268,7 +266,6 @@ public class MenuInicio : MonoBehaviour {
 	/// dialogs, 1 is the main menu, 2 to 11 are levels, and 20 is the shop.
 	/// </summary>
 	public void  OnGUI (){
-		bool sun=true;
 		GUI.skin = indicacoes;
 		GUI.skin.box.fontSize= Screen.width/36;
 		
@@ -496,7 +493,6 @@ public class MenuInicio : MonoBehaviour {
 				if(loading==3) nivelatual=2;
 				if(loading==4) nivelatual=3;
 				if(loading==5) nivelatual=4;
-				if(loading==5) nivelatual=4;
 				if(loading==6) nivelatual=5;
 				if(loading==7) nivelatual=6;
 				if(loading==8) nivelatual=7;
@@ -512,7 +508,7 @@ public class MenuInicio : MonoBehaviour {
 		GUI.skin.box.fontSize= Screen.width/31;
 		// Each error dialog forces loading to -1 every frame while it is shown, hiding the menu
 		// and shop behind it; closing returns to the shop (20) or to level 1's cube (2).
-		if(MoedasError==sun){
+		if(MoedasError){
 			loading=-1;
 			GUI.Box(new Rect(Screen.width/2-(larguraShop/2),Screen.height/2-(alturaShop/2),larguraShop,alturaShop/2 ),("You need "+difemoedas+" Coins!"));
 			if(GUI.Button(new Rect(Screen.width/2-(altura/2),Screen.height/2,altura,altura )," ")){
@@ -521,7 +517,7 @@ public class MenuInicio : MonoBehaviour {
 			}
 		}
 		
-		if(LifesError==sun){
+		if(LifesError){
 			loading=-1;
 			GUI.Box(new Rect(Screen.width/2-(larguraShop/2),Screen.height/2-(alturaShop/2),larguraShop,alturaShop/2 ),"You can not be more than 3 lives!");
 			if(GUI.Button(new Rect(Screen.width/2-(altura/2),Screen.height/2,altura,altura )," ")){
@@ -529,7 +525,7 @@ public class MenuInicio : MonoBehaviour {
 				LifesError=false;
 			}
 		}
-		if(BalasError==sun){
+		if(BalasError){
 			loading=-1;
 			GUI.Box(new Rect(Screen.width/2-(larguraShop/2),Screen.height/2-(alturaShop/2),larguraShop,alturaShop/2 ),"You can not be more than 3 munitions!");
 			if(GUI.Button(new Rect(Screen.width/2-(altura/2),Screen.height/2,altura,altura )," ")){
@@ -537,7 +533,7 @@ public class MenuInicio : MonoBehaviour {
 				BalasError=false;
 			}
 		}
-		if(FullError==sun){
+		if(FullError){
 			loading=-1;
 			GUI.Box(new Rect(Screen.width/2-(larguraShop/2),Screen.height/2-(alturaShop/2),larguraShop,alturaShop/2 ),"You need Coins!");
 			if(GUI.Button(new Rect(Screen.width/2-(altura/2),Screen.height/2,altura,altura )," ")){
@@ -545,7 +541,7 @@ public class MenuInicio : MonoBehaviour {
 				FullError=false;
 			}
 		}
-		if(NeedFullError==sun){
+		if(NeedFullError){
 			loading=-1;
 			GUI.Box(new Rect(Screen.width/2-(larguraShop/2),Screen.height/2-(alturaShop/2),larguraShop,alturaShop/2 ),"You need buy the Full Game");
 			if(GUI.Button(new Rect(Screen.width/2-(altura/2),Screen.height/2,altura,altura )," ")){
@@ -553,7 +549,7 @@ public class MenuInicio : MonoBehaviour {
 				NeedFullError=false;
 			}
 		}
-		if(NivelError==sun){
+		if(NivelError){
 			loading=-1;
 			GUI.Box(new Rect(Screen.width/2-(larguraShop/2),Screen.height/2-(alturaShop/2),larguraShop,alturaShop/2 ),"You need play the previous levels");
 			if(GUI.Button(new Rect(Screen.width/2-(altura/2),Screen.height/2,altura,altura )," ")){

@@ -121,7 +121,7 @@ public class Renascer : MonoBehaviour {
 				PlayerPrefs.SetInt("score", 60 * (10 - MenuInicio.nivelatual));
 				// The leaderboard gets the saved value, which is the one just written.
 				GoogleGPGS.Instance().SubmitScore("LEADERBOARD_ID",
-				(long)PlayerPrefs.GetInt("score"));
+				PlayerPrefs.GetInt("score"));
 			}
 			// The stage advances before the unlocked level is compared, so the stored "Nivel"
 			// records the next playable stage.
@@ -1303,10 +1303,9 @@ public class Renascer : MonoBehaviour {
 	/// Stage 10 is the four weighted lanes plus a misterio object aimed at Corpo.posirocky.x.
 	/// </summary>
 	public virtual void Stage10() {
-		bool a = true;
 		// misterio drops every 4.3 seconds only while detectabox is not true. tempo5 advances only
 		// inside this branch, so it pauses while detectabox is true.
-		if ((Renascer.detectabox != a)) {
+		if (!Renascer.detectabox) {
 			tempo5 += 1 * Time.deltaTime;
 			if (!(tempo5 <= 4.3f)) {
 				posicaoInimigo.x = Corpo.posirocky.x;
