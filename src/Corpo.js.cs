@@ -1,5 +1,4 @@
 using System;
-using Boo.Lang.Runtime;
 using UnityEngine;
 
 /// <summary>
@@ -273,14 +272,14 @@ public class Corpo : MonoBehaviour
 		}
 		GUI.skin = arma1;
 		GUI.skin.button.fontSize = Screen.width / 33;
-		if (GUI.Button(new Rect(0f, Screen.height - altura, altura, altura), RuntimeServices.op_Addition(" ", MenuInicio.BalasMagicas)) && MenuInicio.BalasMagicas > 0 && !impedemagic)
+		if (GUI.Button(new Rect(0f, Screen.height - altura, altura, altura), " " + MenuInicio.BalasMagicas) && MenuInicio.BalasMagicas > 0 && !impedemagic)
 		{
 			UnityEngine.Object.Instantiate(BalaMagic, posicaoMagic, BalaMagic.transform.rotation);
 			impedemagic = true;
 		}
 		GUI.skin = arma2;
 		GUI.skin.button.fontSize = Screen.width / 33;
-		if (GUI.Button(new Rect(0f, Screen.height - altura * 2f, altura, altura), RuntimeServices.op_Addition(" ", MenuInicio.BalasTerreno)) && MenuInicio.BalasTerreno > 0)
+		if (GUI.Button(new Rect(0f, Screen.height - altura * 2f, altura, altura), " " + MenuInicio.BalasTerreno) && MenuInicio.BalasTerreno > 0)
 		{
 			if (!(base.transform.position.x >= 115f) && !(base.transform.position.x <= 76f) && !posicao1)
 			{
